@@ -76,8 +76,7 @@ public class AdSettings : MonoBehaviour
 			return MyHeyZap.ShowInterstial(false);
 		}
 		
-		// An unmatched name shows nothing but still returns true.
-		return true;
+		return false;
 	}
 
 	internal static void HideBannerAd()
