@@ -58,8 +58,8 @@ public class AdSettings : MonoBehaviour
 
 	public static void ShowInterstial()
 	{
-		// The integer Range excludes its maximum, so this picks index 0 to 2.
-		ShowInterstial(adNetworks[UnityEngine.Random.Range(0, 3)]);
+		// The integer Range excludes its maximum, so this picks any network.
+		ShowInterstial(adNetworks[UnityEngine.Random.Range(0, adNetworks.Length)]);
 	}
 
 	public static bool ShowInterstial(string type)
